@@ -1,0 +1,9 @@
+namespace Entity
+{
+    /// <summary>
+    /// 货源
+    /// </summary>
+    public enum GoodsSource
+    {
+    }
+}

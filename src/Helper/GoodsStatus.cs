@@ -1,0 +1,7 @@
+namespace Entity.Helper
+{
+    //商品状态
+    public enum GoodsStatus
+    {
+    }
+}

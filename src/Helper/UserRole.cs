@@ -1,0 +1,7 @@
+namespace Entity.Helper
+{
+    //用户角色
+    public enum UserRole
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Entity
+{
+	/// <summary>
+	/// An order's payment status.
+	/// </summary>
+	public enum PayStatus
+	{
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using Entity.Helper;
+using Xunit;
+
+namespace Entity.Tests
+{
+    // Every test that fills RateHelper.Rates stays in this class, as xunit runs classes in parallel.
+    public class MyGoodsTests
+    {
+        [Fact]
+        public void PricesInYuanUseTheRateFoundForCnyId()
+        {
+            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = 6.5m } };
+            var goods = new MyGoods { CostPrice = 10m, SalePrice = 12m };
+
+            Assert.Equal(65m, goods.CostPrice_CNY);
+            Assert.Equal(78m, goods.SalePrice_CNY);
+        }
+
+        [Fact]
+        public void PriceInYuanThrowsWhenTheRateHasNoValue()
+        {
+            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = null } };
+            var goods = new MyGoods { CostPrice = 10m };
+
+            Assert.Throws<InvalidOperationException>(() => goods.CostPrice_CNY);
+        }
+    }
+}
