@@ -60,7 +60,7 @@ namespace Entity
 		{
 			get
 			{
-				return 0m;
+				return Amount*Rate.Value.Value;
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace Entity
 		{
 			get
 			{
-				return 0m;
+				return ExpressSaleAmount*Rate.Value.Value;
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace Entity
 		{
 			get
 			{
-				return 0m;
+				return ExpressCostAmount*ExpressCostRate.Value.Value;
 			}
 		}
 
