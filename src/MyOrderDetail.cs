@@ -141,9 +141,7 @@ namespace Entity
         /// </summary>
         public decimal CostPrice_CNY
         {
-            // Get-only auto-property: only a constructor of this class can assign it, so without
-            // one it always reads 0.
-            get;
+            get { return CostRate == null ? 0m : CostPrice*CostRate.Value.Value; }
         }
 
         /// <summary>
@@ -151,9 +149,7 @@ namespace Entity
         /// </summary>
         public decimal SalePrice_CNY
         {
-            // Same get-only rule as CostPrice_CNY: it reads 0 unless a constructor of this class
-            // assigns it.
-            get;
+            get { return SaleRate == null ? 0m : SalePrice*SaleRate.Value.Value; }
         }
 
         /// <summary>
@@ -161,9 +157,7 @@ namespace Entity
         /// </summary>
         public decimal Amount_CNY
         {
-            // Same get-only rule as CostPrice_CNY: it reads 0 unless a constructor of this class
-            // assigns it.
-            get;
+            get { return SaleRate == null ? 0m : Amount*SaleRate.Value.Value; }
         }
     }
 }
