@@ -5,13 +5,10 @@ using Entity.Helper;
 
 // Does the shop program's part: hands the library its rates, then reads the amounts in yuan.
 var usd = new MyRate { Id = "美元", Name = "美元", Code = "USD", Value = 7.1m };
-RateHelper.Rates = new List<MyRate>
-{
-    new MyRate { Id = MyRate.CNY_ID, Name = MyRate.CNY_ID, Code = "CNY", Value = 1m },
-    usd
-};
+var cny = new MyRate { Id = MyRate.CNY_ID, Name = MyRate.CNY_ID, Code = "CNY", Value = 1m };
+RateHelper.Rates = new List<MyRate> { cny, usd };
 
-var goods = new MyGoods { Name = "Tea", CostPrice = 20m, SalePrice = 35m };
+var goods = new MyGoods { Name = "Tea", CostRate = usd, SaleRate = cny, CostPrice = 20m, SalePrice = 35m };
 Console.WriteLine($"MyGoods.CostPrice_CNY: {goods.CostPrice_CNY}");
 Console.WriteLine($"MyGoods.SalePrice_CNY: {goods.SalePrice_CNY}");
 

@@ -66,10 +66,10 @@ namespace Entity
         {
             get
             {
-                // Multiplies by the rate found for MyRate.CNY_ID; because Value is a decimal?, a
-                // null rate throws InvalidOperationException here. For example, a CostPrice of 10
-                // at a rate of 6.5 gives 65.
-                return CostPrice*MyRate.CNY_ID.GetRateByID().Value.Value;
+                // Multiplies by CostRate's Value; because Value is a decimal?, a null rate throws
+                // InvalidOperationException here. For example, a CostPrice of 10 at a rate of 6.5
+                // gives 65.
+                return CostPrice*CostRate.Value.Value;
             }
         }
         #endregion
@@ -79,9 +79,8 @@ namespace Entity
         {
             get
             {
-                // Uses the same CNY_ID rate lookup as CostPrice_CNY, so a null Value also throws
-                // here.
-                return SalePrice*MyRate.CNY_ID.GetRateByID().Value.Value;
+                // Multiplies by SaleRate's Value in the same way, so a null Value also throws here.
+                return SalePrice*SaleRate.Value.Value;
             }
         }
         #endregion

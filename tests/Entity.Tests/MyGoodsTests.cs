@@ -9,20 +9,25 @@ namespace Entity.Tests
     public class MyGoodsTests
     {
         [Fact]
-        public void PricesInYuanUseTheRateFoundForCnyId()
+        public void PricesInYuanUseTheCostAndSaleRates()
         {
-            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = 6.5m } };
-            var goods = new MyGoods { CostPrice = 10m, SalePrice = 12m };
+            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = 1m } };
+            var goods = new MyGoods
+            {
+                CostRate = new MyRate { Value = 6.5m },
+                SaleRate = new MyRate { Value = 7m },
+                CostPrice = 10m,
+                SalePrice = 12m
+            };
 
             Assert.Equal(65m, goods.CostPrice_CNY);
-            Assert.Equal(78m, goods.SalePrice_CNY);
+            Assert.Equal(84m, goods.SalePrice_CNY);
         }
 
         [Fact]
         public void PriceInYuanThrowsWhenTheRateHasNoValue()
         {
-            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = null } };
-            var goods = new MyGoods { CostPrice = 10m };
+            var goods = new MyGoods { CostRate = new MyRate { Value = null }, CostPrice = 10m };
 
             Assert.Throws<InvalidOperationException>(() => goods.CostPrice_CNY);
         }
