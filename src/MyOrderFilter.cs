@@ -87,8 +87,7 @@ namespace Entity
         /// </summary>
         public MyGoods Goods
         {
-            // Hides the inherited Goods name with a new member because the order has no goods of
-            // its own; check Goods against the detail lines instead.
+            // The order has no goods of its own; check Goods against the detail lines instead.
             get;
             set;
         }
