@@ -1,17 +1,13 @@
 using System;
-using System.Collections.Generic;
-using Entity.Helper;
 using Xunit;
 
 namespace Entity.Tests
 {
-    // Every test that fills RateHelper.Rates stays in this class, as xunit runs classes in parallel.
     public class MyGoodsTests
     {
         [Fact]
         public void PricesInYuanUseTheCostAndSaleRates()
         {
-            RateHelper.Rates = new List<MyRate> { new MyRate { Id = MyRate.CNY_ID, Value = 1m } };
             var goods = new MyGoods
             {
                 CostRate = new MyRate { Value = 6.5m },
